@@ -1,6 +1,5 @@
 // Stand-in for the missing control library: the tool bar of the forms, a bar of buttons that
 // the form shows, hides, enables and disables by name.
-using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -9,8 +8,6 @@ namespace Infoking.BizPeri.Windows.Control {
     /// A tool bar with one button for each of the forms' commands, in groups between separators.
     /// </summary>
     public class IKFormToolBar : ToolStrip {
-        private readonly Dictionary<string, ToolStripItem> byName = new Dictionary<string, ToolStripItem>();
-
         /// <summary>
         /// Creates the bar with all its buttons and separators shown and enabled.
         /// </summary>
@@ -28,8 +25,8 @@ namespace Infoking.BizPeri.Windows.Control {
             this.AddButtons("Expand", "展开");
             this.AddSeparator("SepSix");
             this.AddButtons("Close", "关闭");
-            this.byName["Export"].Click += delegate { this.DropDown(this.byName["Export"], this.ExportDropDownMenu); };
-            this.byName["Import"].Click += delegate { this.DropDown(this.byName["Import"], this.ImportDropDownMenu); };
+            this.Items["Export"].Click += delegate { this.DropDown(this.Items["Export"], this.ExportDropDownMenu); };
+            this.Items["Import"].Click += delegate { this.DropDown(this.Items["Import"], this.ImportDropDownMenu); };
         }
 
         private void AddButtons(params string[] namesAndTexts) {
@@ -44,7 +41,6 @@ namespace Infoking.BizPeri.Windows.Control {
 
         private void Add(string name, ToolStripItem item) {
             item.Name = name;
-            this.byName.Add(name, item);
             this.Items.Add(item);
         }
 
@@ -70,56 +66,56 @@ namespace Infoking.BizPeri.Windows.Control {
         public bool ExpandForm { get; set; }
 
         // Each Enable property enables or disables the button of that name.
-        public bool EnableAssess { get { return this.byName["Assess"].Enabled; } set { this.byName["Assess"].Enabled = value; } }
-        public bool EnableAudit { get { return this.byName["Audit"].Enabled; } set { this.byName["Audit"].Enabled = value; } }
-        public bool EnableBlank { get { return this.byName["Blank"].Enabled; } set { this.byName["Blank"].Enabled = value; } }
-        public bool EnableCheck { get { return this.byName["Check"].Enabled; } set { this.byName["Check"].Enabled = value; } }
-        public bool EnableClose { get { return this.byName["Close"].Enabled; } set { this.byName["Close"].Enabled = value; } }
-        public bool EnableDelete { get { return this.byName["Delete"].Enabled; } set { this.byName["Delete"].Enabled = value; } }
-        public bool EnableEmpty { get { return this.byName["Empty"].Enabled; } set { this.byName["Empty"].Enabled = value; } }
-        public bool EnableExport { get { return this.byName["Export"].Enabled; } set { this.byName["Export"].Enabled = value; } }
-        public bool EnableFirst { get { return this.byName["First"].Enabled; } set { this.byName["First"].Enabled = value; } }
-        public bool EnableImport { get { return this.byName["Import"].Enabled; } set { this.byName["Import"].Enabled = value; } }
-        public bool EnableLast { get { return this.byName["Last"].Enabled; } set { this.byName["Last"].Enabled = value; } }
-        public bool EnableLoad { get { return this.byName["Load"].Enabled; } set { this.byName["Load"].Enabled = value; } }
-        public bool EnableModify { get { return this.byName["Modify"].Enabled; } set { this.byName["Modify"].Enabled = value; } }
-        public bool EnableNew { get { return this.byName["New"].Enabled; } set { this.byName["New"].Enabled = value; } }
-        public bool EnableNext { get { return this.byName["Next"].Enabled; } set { this.byName["Next"].Enabled = value; } }
-        public bool EnablePrevious { get { return this.byName["Previous"].Enabled; } set { this.byName["Previous"].Enabled = value; } }
-        public bool EnablePrint { get { return this.byName["Print"].Enabled; } set { this.byName["Print"].Enabled = value; } }
-        public bool EnablePrintBarCode { get { return this.byName["PrintBarCode"].Enabled; } set { this.byName["PrintBarCode"].Enabled = value; } }
-        public bool EnableSubmit { get { return this.byName["Submit"].Enabled; } set { this.byName["Submit"].Enabled = value; } }
-        public bool EnableUnAssess { get { return this.byName["UnAssess"].Enabled; } set { this.byName["UnAssess"].Enabled = value; } }
-        public bool EnableUnAudit { get { return this.byName["UnAudit"].Enabled; } set { this.byName["UnAudit"].Enabled = value; } }
+        public bool EnableAssess { get { return this.Items["Assess"].Enabled; } set { this.Items["Assess"].Enabled = value; } }
+        public bool EnableAudit { get { return this.Items["Audit"].Enabled; } set { this.Items["Audit"].Enabled = value; } }
+        public bool EnableBlank { get { return this.Items["Blank"].Enabled; } set { this.Items["Blank"].Enabled = value; } }
+        public bool EnableCheck { get { return this.Items["Check"].Enabled; } set { this.Items["Check"].Enabled = value; } }
+        public bool EnableClose { get { return this.Items["Close"].Enabled; } set { this.Items["Close"].Enabled = value; } }
+        public bool EnableDelete { get { return this.Items["Delete"].Enabled; } set { this.Items["Delete"].Enabled = value; } }
+        public bool EnableEmpty { get { return this.Items["Empty"].Enabled; } set { this.Items["Empty"].Enabled = value; } }
+        public bool EnableExport { get { return this.Items["Export"].Enabled; } set { this.Items["Export"].Enabled = value; } }
+        public bool EnableFirst { get { return this.Items["First"].Enabled; } set { this.Items["First"].Enabled = value; } }
+        public bool EnableImport { get { return this.Items["Import"].Enabled; } set { this.Items["Import"].Enabled = value; } }
+        public bool EnableLast { get { return this.Items["Last"].Enabled; } set { this.Items["Last"].Enabled = value; } }
+        public bool EnableLoad { get { return this.Items["Load"].Enabled; } set { this.Items["Load"].Enabled = value; } }
+        public bool EnableModify { get { return this.Items["Modify"].Enabled; } set { this.Items["Modify"].Enabled = value; } }
+        public bool EnableNew { get { return this.Items["New"].Enabled; } set { this.Items["New"].Enabled = value; } }
+        public bool EnableNext { get { return this.Items["Next"].Enabled; } set { this.Items["Next"].Enabled = value; } }
+        public bool EnablePrevious { get { return this.Items["Previous"].Enabled; } set { this.Items["Previous"].Enabled = value; } }
+        public bool EnablePrint { get { return this.Items["Print"].Enabled; } set { this.Items["Print"].Enabled = value; } }
+        public bool EnablePrintBarCode { get { return this.Items["PrintBarCode"].Enabled; } set { this.Items["PrintBarCode"].Enabled = value; } }
+        public bool EnableSubmit { get { return this.Items["Submit"].Enabled; } set { this.Items["Submit"].Enabled = value; } }
+        public bool EnableUnAssess { get { return this.Items["UnAssess"].Enabled; } set { this.Items["UnAssess"].Enabled = value; } }
+        public bool EnableUnAudit { get { return this.Items["UnAudit"].Enabled; } set { this.Items["UnAudit"].Enabled = value; } }
 
         // Each Visible property shows or hides the button or separator of that name.
-        public bool VisibleAssess { get { return this.byName["Assess"].Available; } set { this.byName["Assess"].Available = value; } }
-        public bool VisibleAudit { get { return this.byName["Audit"].Available; } set { this.byName["Audit"].Available = value; } }
-        public bool VisibleBlank { get { return this.byName["Blank"].Available; } set { this.byName["Blank"].Available = value; } }
-        public bool VisibleCheck { get { return this.byName["Check"].Available; } set { this.byName["Check"].Available = value; } }
-        public bool VisibleClose { get { return this.byName["Close"].Available; } set { this.byName["Close"].Available = value; } }
-        public bool VisibleDelete { get { return this.byName["Delete"].Available; } set { this.byName["Delete"].Available = value; } }
-        public bool VisibleEmpty { get { return this.byName["Empty"].Available; } set { this.byName["Empty"].Available = value; } }
-        public bool VisibleExpand { get { return this.byName["Expand"].Available; } set { this.byName["Expand"].Available = value; } }
-        public bool VisibleExport { get { return this.byName["Export"].Available; } set { this.byName["Export"].Available = value; } }
-        public bool VisibleFirst { get { return this.byName["First"].Available; } set { this.byName["First"].Available = value; } }
-        public bool VisibleImport { get { return this.byName["Import"].Available; } set { this.byName["Import"].Available = value; } }
-        public bool VisibleLast { get { return this.byName["Last"].Available; } set { this.byName["Last"].Available = value; } }
-        public bool VisibleLoad { get { return this.byName["Load"].Available; } set { this.byName["Load"].Available = value; } }
-        public bool VisibleModify { get { return this.byName["Modify"].Available; } set { this.byName["Modify"].Available = value; } }
-        public bool VisibleNew { get { return this.byName["New"].Available; } set { this.byName["New"].Available = value; } }
-        public bool VisibleNext { get { return this.byName["Next"].Available; } set { this.byName["Next"].Available = value; } }
-        public bool VisiblePrevious { get { return this.byName["Previous"].Available; } set { this.byName["Previous"].Available = value; } }
-        public bool VisiblePrint { get { return this.byName["Print"].Available; } set { this.byName["Print"].Available = value; } }
-        public bool VisiblePrintBarCode { get { return this.byName["PrintBarCode"].Available; } set { this.byName["PrintBarCode"].Available = value; } }
-        public bool VisibleSepFive { get { return this.byName["SepFive"].Available; } set { this.byName["SepFive"].Available = value; } }
-        public bool VisibleSepFour { get { return this.byName["SepFour"].Available; } set { this.byName["SepFour"].Available = value; } }
-        public bool VisibleSepOne { get { return this.byName["SepOne"].Available; } set { this.byName["SepOne"].Available = value; } }
-        public bool VisibleSepSix { get { return this.byName["SepSix"].Available; } set { this.byName["SepSix"].Available = value; } }
-        public bool VisibleSepThree { get { return this.byName["SepThree"].Available; } set { this.byName["SepThree"].Available = value; } }
-        public bool VisibleSepTwo { get { return this.byName["SepTwo"].Available; } set { this.byName["SepTwo"].Available = value; } }
-        public bool VisibleSubmit { get { return this.byName["Submit"].Available; } set { this.byName["Submit"].Available = value; } }
-        public bool VisibleUnAssess { get { return this.byName["UnAssess"].Available; } set { this.byName["UnAssess"].Available = value; } }
-        public bool VisibleUnAudit { get { return this.byName["UnAudit"].Available; } set { this.byName["UnAudit"].Available = value; } }
+        public bool VisibleAssess { get { return this.Items["Assess"].Available; } set { this.Items["Assess"].Available = value; } }
+        public bool VisibleAudit { get { return this.Items["Audit"].Available; } set { this.Items["Audit"].Available = value; } }
+        public bool VisibleBlank { get { return this.Items["Blank"].Available; } set { this.Items["Blank"].Available = value; } }
+        public bool VisibleCheck { get { return this.Items["Check"].Available; } set { this.Items["Check"].Available = value; } }
+        public bool VisibleClose { get { return this.Items["Close"].Available; } set { this.Items["Close"].Available = value; } }
+        public bool VisibleDelete { get { return this.Items["Delete"].Available; } set { this.Items["Delete"].Available = value; } }
+        public bool VisibleEmpty { get { return this.Items["Empty"].Available; } set { this.Items["Empty"].Available = value; } }
+        public bool VisibleExpand { get { return this.Items["Expand"].Available; } set { this.Items["Expand"].Available = value; } }
+        public bool VisibleExport { get { return this.Items["Export"].Available; } set { this.Items["Export"].Available = value; } }
+        public bool VisibleFirst { get { return this.Items["First"].Available; } set { this.Items["First"].Available = value; } }
+        public bool VisibleImport { get { return this.Items["Import"].Available; } set { this.Items["Import"].Available = value; } }
+        public bool VisibleLast { get { return this.Items["Last"].Available; } set { this.Items["Last"].Available = value; } }
+        public bool VisibleLoad { get { return this.Items["Load"].Available; } set { this.Items["Load"].Available = value; } }
+        public bool VisibleModify { get { return this.Items["Modify"].Available; } set { this.Items["Modify"].Available = value; } }
+        public bool VisibleNew { get { return this.Items["New"].Available; } set { this.Items["New"].Available = value; } }
+        public bool VisibleNext { get { return this.Items["Next"].Available; } set { this.Items["Next"].Available = value; } }
+        public bool VisiblePrevious { get { return this.Items["Previous"].Available; } set { this.Items["Previous"].Available = value; } }
+        public bool VisiblePrint { get { return this.Items["Print"].Available; } set { this.Items["Print"].Available = value; } }
+        public bool VisiblePrintBarCode { get { return this.Items["PrintBarCode"].Available; } set { this.Items["PrintBarCode"].Available = value; } }
+        public bool VisibleSepFive { get { return this.Items["SepFive"].Available; } set { this.Items["SepFive"].Available = value; } }
+        public bool VisibleSepFour { get { return this.Items["SepFour"].Available; } set { this.Items["SepFour"].Available = value; } }
+        public bool VisibleSepOne { get { return this.Items["SepOne"].Available; } set { this.Items["SepOne"].Available = value; } }
+        public bool VisibleSepSix { get { return this.Items["SepSix"].Available; } set { this.Items["SepSix"].Available = value; } }
+        public bool VisibleSepThree { get { return this.Items["SepThree"].Available; } set { this.Items["SepThree"].Available = value; } }
+        public bool VisibleSepTwo { get { return this.Items["SepTwo"].Available; } set { this.Items["SepTwo"].Available = value; } }
+        public bool VisibleSubmit { get { return this.Items["Submit"].Available; } set { this.Items["Submit"].Available = value; } }
+        public bool VisibleUnAssess { get { return this.Items["UnAssess"].Available; } set { this.Items["UnAssess"].Available = value; } }
+        public bool VisibleUnAudit { get { return this.Items["UnAudit"].Available; } set { this.Items["UnAudit"].Available = value; } }
     }
 }
