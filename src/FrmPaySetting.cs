@@ -21,10 +21,7 @@ namespace EvtaDor.BizPeri.Client.WinUI {
         /// Despite its name, this grid shows salary grades and their base amounts on the first tab.
         /// </summary>
         private Infoking.BizPeri.Windows.Control.IKDataGridEx dgCalendarList;
-        /// <summary>
-        /// Despite its name, this tab holds the income tax thresholds and bracket table.
-        /// </summary>
-        private System.Windows.Forms.TabPage tpInvoice;
+        private System.Windows.Forms.TabPage tpIncomeTax;
         private System.Windows.Forms.TabPage tabPage1;
         private System.Windows.Forms.GroupBox groupBox2;
         /// <summary>
@@ -115,7 +112,7 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.ikDataGridTableStyle1 = new Infoking.BizPeri.Windows.Control.IKDataGridTableStyle();
             this.ikDataGridTextBoxColumn1 = new Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn();
             this.ikDataGridTextBoxColumn2 = new Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn();
-            this.tpInvoice = new System.Windows.Forms.TabPage();
+            this.tpIncomeTax = new System.Windows.Forms.TabPage();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.ikDataGridEx1 = new Infoking.BizPeri.Windows.Control.IKDataGridEx();
             this.ikDataGridTableStyle2 = new Infoking.BizPeri.Windows.Control.IKDataGridTableStyle();
@@ -157,7 +154,7 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.tbDetail.SuspendLayout();
             this.tpBasicPay.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgCalendarList)).BeginInit();
-            this.tpInvoice.SuspendLayout();
+            this.tpIncomeTax.SuspendLayout();
             this.groupBox2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ikDataGridEx1)).BeginInit();
             this.tabPage1.SuspendLayout();
@@ -194,7 +191,7 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             // tbDetail
             // 
             this.tbDetail.Controls.Add(this.tpBasicPay);
-            this.tbDetail.Controls.Add(this.tpInvoice);
+            this.tbDetail.Controls.Add(this.tpIncomeTax);
             this.tbDetail.Controls.Add(this.tabPage1);
             this.tbDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tbDetail.Location = new System.Drawing.Point(0, 0);
@@ -258,16 +255,16 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.ikDataGridTextBoxColumn2.HeaderText = "基数值";
             this.ikDataGridTextBoxColumn2.Width = 75;
             // 
-            // tpInvoice
+            // tpIncomeTax
             // 
-            this.tpInvoice.BackColor = System.Drawing.Color.Lavender;
-            this.tpInvoice.Controls.Add(this.groupBox2);
-            this.tpInvoice.Location = new System.Drawing.Point(4, 22);
-            this.tpInvoice.Name = "tpInvoice";
-            this.tpInvoice.Size = new System.Drawing.Size(644, 381);
-            this.tpInvoice.TabIndex = 1;
-            this.tpInvoice.Text = "个人所得税";
-            this.tpInvoice.Visible = false;
+            this.tpIncomeTax.BackColor = System.Drawing.Color.Lavender;
+            this.tpIncomeTax.Controls.Add(this.groupBox2);
+            this.tpIncomeTax.Location = new System.Drawing.Point(4, 22);
+            this.tpIncomeTax.Name = "tpIncomeTax";
+            this.tpIncomeTax.Size = new System.Drawing.Size(644, 381);
+            this.tpIncomeTax.TabIndex = 1;
+            this.tpIncomeTax.Text = "个人所得税";
+            this.tpIncomeTax.Visible = false;
             // 
             // groupBox2
             // 
@@ -715,7 +712,7 @@ namespace EvtaDor.BizPeri.Client.WinUI {
             this.tbDetail.ResumeLayout(false);
             this.tpBasicPay.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgCalendarList)).EndInit();
-            this.tpInvoice.ResumeLayout(false);
+            this.tpIncomeTax.ResumeLayout(false);
             this.groupBox2.ResumeLayout(false);
             this.groupBox2.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ikDataGridEx1)).EndInit();
